@@ -24,6 +24,16 @@ namespace VL.AppServices
 
         public static T Restore<T>(object state, NodeContext context) where T : class => state as T;
 
+        /// <summary>A channel (vvvv's monadic value) for a pin that is fed a plain value.</summary>
+        public static TMonad CreateMonadicValue<TMonad, T>(NodeContext context) where TMonad : class =>
+            (TMonad)(object)new VL.Lib.Reactive.Channel<T>(default);
+
+        public static TMonad SetAndReturn<TMonad, T>(TMonad monad, T value) where TMonad : VL.Lib.Reactive.IChannel<T>
+        {
+            monad.Value = value;
+            return monad;
+        }
+
         public static int GetMaxCount(int[] counts) => counts.Length == 0 || counts.Min() == 0 ? 0 : counts.Max();
 
         /// <summary>Reads a pin default: plain text, or XML (&lt;Value&gt; with &lt;Item&gt;s) when isXml is set.</summary>
@@ -51,8 +61,8 @@ namespace VL.AppServices
             if (type == typeof(string)) return text;
             if (type.IsEnum) return Enum.Parse(type, text.Trim());
             if (type.IsPrimitive) return Convert.ChangeType(text.Trim(), type, CultureInfo.InvariantCulture);
-            if (type == typeof(Stride.Core.Mathematics.Vector2)) { var f = Floats(text); return new Stride.Core.Mathematics.Vector2(f[0], f[1]); }
-            if (type == typeof(Stride.Core.Mathematics.Color4)) { var f = Floats(text); return new Stride.Core.Mathematics.Color4(f[0], f[1], f[2], f[3]); }
+            if (type == typeof(global::Stride.Core.Mathematics.Vector2)) { var f = Floats(text); return new global::Stride.Core.Mathematics.Vector2(f[0], f[1]); }
+            if (type == typeof(global::Stride.Core.Mathematics.Color4)) { var f = Floats(text); return new global::Stride.Core.Mathematics.Color4(f[0], f[1], f[2], f[3]); }
             if (type == typeof(System.Drawing.Rectangle)) { var f = Floats(text); return new System.Drawing.Rectangle((int)f[0], (int)f[1], (int)f[2], (int)f[3]); }
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Spread<>))
             {

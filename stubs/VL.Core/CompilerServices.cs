@@ -18,7 +18,7 @@ namespace VL.Core.CompilerServices
     public sealed class CreateDefaultAttribute : Attribute { }
 
     [AttributeUsage(AttributeTargets.All)]
-    public sealed class ShowCategoryAttribute : Attribute { public ShowCategoryAttribute(bool show) { Show = show; } public bool Show { get; } }
+    public sealed class ShowCategoryAttribute : Attribute { public ShowCategoryAttribute(bool showCategory) { ShowCategory = showCategory; } public bool ShowCategory { get; } }
 
     [AttributeUsage(AttributeTargets.All)]
     public sealed class SmellAttribute : Attribute
@@ -40,7 +40,8 @@ namespace VL.Core.CompilerServices
             return items;
         }
 
-        public static Spread<object> CreateSpreadOfObjects(params object[] items) => Spread.Create(items);
+        public static Spread<object> CreateSpreadOfObjects(this object[] items) => Spread.Create(items);
+        public static Spread<object> CreateSpreadOfObjects(object item) => Spread.Create(item);
 
         public static T ValueOrDefault<T>(this IReadOnlyList<T> list, int index) =>
             list != null && index >= 0 && index < list.Count ? list[index] : default;

@@ -13,21 +13,18 @@ namespace VL.Core
         object ReadProperty(string key);
     }
 
-    public abstract class PatchedObject
+    [Serializable]
+    public abstract class PatchedObject : IVLObject
     {
         static int lastIdentity;
         public static uint NewIdentity() => (uint)Interlocked.Increment(ref lastIdentity);
-    }
 
-    [Serializable]
-    public abstract class PatchedObject<T> : PatchedObject, IVLObject where T : PatchedObject<T>
-    {
         [NonSerialized] NodeContext context;
         uint identity;
 
         protected PatchedObject() { context = NodeContext.CurrentRoot; identity = NewIdentity(); }
         protected PatchedObject(NodeContext context, uint identity) { this.context = context; this.identity = identity; }
-        protected PatchedObject(T other) { context = other.context; identity = other.identity; }
+        protected PatchedObject(PatchedObject other) { context = other.context; identity = other.identity; }
 
         public NodeContext Context => __GetContext__();
         public uint Identity => identity;
@@ -37,6 +34,14 @@ namespace VL.Core
         protected virtual object __ReadProperty__(string key) => null;
         public IVLObject With(IReadOnlyDictionary<string, object> values) => __With__(values);
         public object ReadProperty(string key) => __ReadProperty__(key);
+    }
+
+    [Serializable]
+    public abstract class PatchedObject<T> : PatchedObject where T : PatchedObject<T>
+    {
+        protected PatchedObject() { }
+        protected PatchedObject(NodeContext context, uint identity) : base(context, identity) { }
+        protected PatchedObject(PatchedObject other) : base(other) { }
     }
 
     /// <summary>Where a node lives: the app it runs in, the path of ids leading to it, and whether its state is immutable.</summary>
@@ -53,7 +58,7 @@ namespace VL.Core
         public string DefinitionId { get; }
         public IReadOnlyList<string> Path => path;
 
-        public static NodeContext CurrentRoot => AppHost.CurrentOrGlobal.RootContext;
+        public static NodeContext CurrentRoot => AppHost.Current.RootContext;
         internal static NodeContext Root(AppHost appHost) => new NodeContext(appHost, new string[0], false, null);
 
         public NodeContext WithDefinitionId(string documentId, string persistentId) => new NodeContext(AppHost, path, IsImmutable, documentId + "/" + persistentId);
@@ -76,12 +81,12 @@ namespace VL.Core
         public AppHost() { RootContext = NodeContext.Root(this); }
 
         public NodeContext RootContext { get; }
-        public static AppHost Current => current;
-        public static AppHost CurrentOrGlobal => current ?? (global ??= new AppHost());
+        /// <summary>The host made current on this thread, else the process-wide one.</summary>
+        public static AppHost Current => current ?? (global ??= new AppHost());
 
         /// <summary>Makes this host current until the frame is disposed.</summary>
         public Frame MakeCurrent() => new Frame(this);
-        public Frame MakeCurrentIfNone() => current == null && this != null ? new Frame(this) : new Frame(null);
+        public Frame MakeCurrentIfNone() => new Frame(current == null ? this : null);
 
         public readonly struct Frame : IDisposable
         {

@@ -21,7 +21,7 @@ namespace VL.Lib.IO
     {
         public static readonly Path Default = new Path("");
         readonly string path;
-        public Path(string path) { this.path = (path ?? "").Replace('\\', System.IO.Path.DirectorySeparatorChar); }
+        public Path(string path) { this.path = (path ?? "").Replace('\\', global::System.IO.Path.DirectorySeparatorChar); }
         public bool Equals(Path other) => other != null && other.path == path;
         public override bool Equals(object obj) => Equals(obj as Path);
         public override int GetHashCode() => path.GetHashCode();
@@ -31,7 +31,7 @@ namespace VL.Lib.IO
 
 namespace _CoreLibBasics_.IO
 {
-    public static class _Operations_
+    public static partial class _Operations_
     {
         public static void SystemFolder(VL.Lib.IO.SpecialFolder folder, out VL.Lib.IO.Path path) =>
             path = new VL.Lib.IO.Path(Environment.GetFolderPath((Environment.SpecialFolder)folder));
@@ -42,7 +42,7 @@ namespace _CoreLibBasics_.IO
 
 namespace _CoreLibBasics_.IO.Path
 {
-    public static class _Operations_
+    public static partial class _Operations_
     {
         public static VL.Lib.IO.Path CreateDefault() => VL.Lib.IO.Path.Default;
         public static void ToString(VL.Lib.IO.Path input, out string output) => output = input?.ToString() ?? "";
@@ -68,7 +68,7 @@ namespace _CoreLibBasics_.IO.Path
                 var folder = directory?.ToString() ?? "";
                 this.files = !Directory.Exists(folder) ? Spread<VL.Lib.IO.Path>.Empty :
                     Directory.GetFiles(folder, searchPattern, includeSubdirectories ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly)
-                        .Where(f => includeHidden || !System.IO.Path.GetFileName(f).StartsWith("."))
+                        .Where(f => includeHidden || !global::System.IO.Path.GetFileName(f).StartsWith("."))
                         .OrderBy(f => f, StringComparer.Ordinal)
                         .Select(f => new VL.Lib.IO.Path(f)).ToSpread();
             }

@@ -3,3 +3,8 @@ namespace Stride.Graphics
 {
     public class Buffer { }
 }
+
+namespace Stride.Graphics
+{
+    public class Texture { }
+}
