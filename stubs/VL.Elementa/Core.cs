@@ -4,6 +4,11 @@ namespace _VL_Elementa_Core_.Elementa.Core
     public interface IElementum_I { }
 }
 
+namespace _VL_Elementa_Core_.Elementa.Component
+{
+    public interface IComponent_I { }
+}
+
 namespace _VL_Elementa_Core_.Elementa.Core.IElementum
 {
     public static partial class _Operations_
