@@ -50,7 +50,7 @@ namespace VL.AppServices
             return type.IsArray ? values : CreateSpread(itemType, values);
         }
 
-        static object CreateSpread(Type itemType, Array values) =>
+        internal static object CreateSpread(Type itemType, Array values) =>
             typeof(Spread).GetMethod(nameof(Spread.Create)).MakeGenericMethod(itemType).Invoke(null, new object[] { values });
 
         static float[] Floats(string text) =>

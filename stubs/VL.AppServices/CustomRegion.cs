@@ -13,6 +13,7 @@ namespace VL.AppServices.CompilerServices.CustomRegion
     {
         object state;
         bool created;
+        Spread<object> initialOutputs = Spread<object>.Empty;
         object[] inputValues = new object[0];
         object[] incomingLinkValues = new object[0];
 
@@ -36,9 +37,16 @@ namespace VL.AppServices.CompilerServices.CustomRegion
         public void CreatePatch()
         {
             if (created) return;
-            PatchCreator(inputValues, out state, out var outputs);
-            OutputValues = outputs;
+            PatchCreator(inputValues, out state, out initialOutputs);
+            OutputValues = initialOutputs;
             created = true;
+        }
+
+        /// <summary>Leaves the patch out this frame: the outputs are the ones it was created with.</summary>
+        public void SkipPatch()
+        {
+            CreatePatch();
+            OutputValues = initialOutputs;
         }
 
         /// <summary>Runs the patch one frame with the current inputs.</summary>
