@@ -1,4 +1,5 @@
 // Stand-in for VL.Skia's paints and shaders (vvvv gamma's 2D renderer): plain. A paint keeps the colour, shader, filter and font it is given; nothing is drawn.
+#pragma warning disable CS0618 // SkiaSharp marks the typeface style and shadow mode types obsolete; src/ passes them.
 using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.Core;

@@ -1,4 +1,5 @@
 // Stand-in for VL.Skia's text nodes (vvvv gamma's 2D renderer): plain. Font settings go onto the paint as given; no text is measured or broken into lines.
+#pragma warning disable CS0618 // SkiaSharp marks the typeface style and shadow mode types obsolete; src/ passes them.
 using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.Core;
