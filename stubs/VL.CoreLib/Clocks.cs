@@ -1,4 +1,4 @@
-// Stand-in for VL.CoreLib's animation clocks (vvvv gamma): real work. The default clocks give the seconds passed since the app started.
+// Stand-in for VL.CoreLib's animation clocks (vvvv gamma): real work. The default clock gives the seconds passed since the app started.
 using System.Diagnostics;
 
 namespace VL.Lib.Animation
@@ -9,9 +9,7 @@ namespace VL.Lib.Animation
         double Time { get; }
     }
 
-    public interface IFrameClock : IClock { }
-
-    sealed class StopwatchClock : IFrameClock
+    sealed class StopwatchClock : IClock
     {
         public static readonly StopwatchClock Default = new StopwatchClock();
         readonly Stopwatch stopwatch = Stopwatch.StartNew();
@@ -24,13 +22,5 @@ namespace _CoreLibBasics_.Animation.IClock
     public static partial class _Operations_
     {
         public static VL.Lib.Animation.IClock CreateDefault() => VL.Lib.Animation.StopwatchClock.Default;
-    }
-}
-
-namespace _CoreLibBasics_.Animation.IFrameClock
-{
-    public static partial class _Operations_
-    {
-        public static VL.Lib.Animation.IFrameClock CreateDefault() => VL.Lib.Animation.StopwatchClock.Default;
     }
 }

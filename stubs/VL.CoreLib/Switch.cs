@@ -1,4 +1,4 @@
-// Stand-in for VL.CoreLib's Switch node (vvvv gamma): real work. Picks one of its inputs by index.
+// Stand-in for VL.CoreLib's Switch nodes (vvvv gamma): real work. Picks one of its inputs by index or by a boolean.
 using System.Collections.Generic;
 using _CoreLibBasics_.Primitive;
 
@@ -12,5 +12,8 @@ namespace _CoreLibBasics_.Control
             if (input == null || input.Count == 0) { default(TAdaptive).CreateDefault(out output); return; }
             output = input[((index % input.Count) + input.Count) % input.Count];
         }
+
+        /// <summary>The first input when the condition is false, the second when it is true.</summary>
+        public static void Switch_Boolean<T>(bool condition, T input, T input2, out T output) => output = condition ? input2 : input;
     }
 }
