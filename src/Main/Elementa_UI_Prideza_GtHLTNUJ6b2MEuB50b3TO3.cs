@@ -6,14 +6,14 @@ using VL.Core;
 
 namespace _LorroZa4MLCMPlayerM1_1_.Main {
     #region PublicTypes
-    [System.Serializable]
-    [VL.Core.CompilerServices.NameAttribute("TouchUI")]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 6u, PersistentId = "GtHLTNUJ6b2MEuB50b3TO3", Name = "TouchUI", DocumentId = "HAaEGpIOqA0P646Q9UVmUJ")]
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
     public sealed partial class TouchUI_GtHLTNUJ6b2MEuB50b3TO3 : VL.Core.PatchedObject<TouchUI_GtHLTNUJ6b2MEuB50b3TO3>, IDisposable{
         #region NodeDefinition
         private sealed partial class b
         {
+            public VL.Core.AppHost __fallback___279;
+            public VL.Core.NodeContext nc_283;
+            public TouchUI_GtHLTNUJ6b2MEuB50b3TO3 u;
+
             internal void ab(object stateInput_584, System.Collections.Generic.IReadOnlyList<object> inputs_585, System.Collections.Generic.IReadOnlyList<object> incomingLinks_587, out object stateOutput_588, out VL.Lib.Collections.Spread<object> outputs_589)
             {
                 using (AppHost.Frame _unused_4 = this.__fallback___279.MakeCurrentIfNone())

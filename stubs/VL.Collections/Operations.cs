@@ -1,4 +1,5 @@
 // Stand-in for VL.Collections' nodes (vvvv gamma): real work. Spread and sequence operations as the generated code calls them.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using VL.Lib.Collections;
@@ -31,5 +32,29 @@ namespace _VL_Collections_.Collections.Sequence
     public static partial class _Operations_
     {
         public static void OR_Spectral(IEnumerable<bool> input, out bool output) => output = input != null && input.Any(b => b);
+    }
+}
+
+namespace _VL_Collections_.Collections.Spread
+{
+    /// <summary>The integers from start up to (not including) end.</summary>
+    public sealed class I_Dedn0GP3agoLvHtKBtr1rt
+    {
+        public static I_Dedn0GP3agoLvHtKBtr1rt Create(global::VL.Core.NodeContext nodeContext) => new I_Dedn0GP3agoLvHtKBtr1rt();
+        public static I_Dedn0GP3agoLvHtKBtr1rt CreateDefault() => new I_Dedn0GP3agoLvHtKBtr1rt();
+
+        public I_Dedn0GP3agoLvHtKBtr1rt Update(int start, int end, out Spread<int> output)
+        {
+            output = Enumerable.Range(start, Math.Max(0, end - start)).ToSpread();
+            return this;
+        }
+    }
+}
+
+namespace _VL_Collections_.Collections.Sequence
+{
+    public static partial class _Operations_
+    {
+        public static IEnumerable<T> CreateDefault<T>() => Enumerable.Empty<T>();
     }
 }

@@ -86,3 +86,21 @@ namespace _CoreLibBasics_.System
         }
     }
 }
+
+namespace _CoreLibBasics_.Control
+{
+    /// <summary>True on its first update only.</summary>
+    public sealed class OnOpen_FuW9Q3o4A1QLNwSJwTBGFz
+    {
+        bool opened;
+        public static OnOpen_FuW9Q3o4A1QLNwSJwTBGFz Create(NodeContext nodeContext) => new OnOpen_FuW9Q3o4A1QLNwSJwTBGFz();
+        public static OnOpen_FuW9Q3o4A1QLNwSJwTBGFz CreateDefault() => new OnOpen_FuW9Q3o4A1QLNwSJwTBGFz();
+
+        public OnOpen_FuW9Q3o4A1QLNwSJwTBGFz Update(out bool onOpen)
+        {
+            onOpen = !opened;
+            opened = true;
+            return this;
+        }
+    }
+}

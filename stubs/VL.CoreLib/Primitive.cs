@@ -26,6 +26,8 @@ namespace _CoreLibBasics_.Primitive.Object
     {
         public static object CreateDefault() => null;
 
+        public static void ToString(object input, out string output) => output = input?.ToString() ?? "";
+
         /// <summary>The input as a T, or the default when it is not one.</summary>
         public static void CastAs<T>(object input, T defaultValue, out T output, out bool success)
         {

@@ -90,14 +90,6 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component
     }
 }
 
-namespace _VL_Elementa_Component_Hoverable_.Elementa.Component
-{
-    public static class HoverableValues
-    {
-        public static Hoverable_C GetHovered(this Hoverable_C component, out bool hovered) { hovered = false; return component; }
-    }
-}
-
 namespace _VL_Elementa_Component_Focus_.Elementa.Component
 {
     public sealed class Focusable_C : IComponent_I

@@ -48,8 +48,12 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component
 
 namespace _VL_Elementa_Component_Hoverable_.Elementa.Component
 {
-    public sealed class Hoverable_C
+    /// <summary>Tells whether its element is hovered; Hovered is the last state set (a pointer over the element would set it).</summary>
+    public sealed class Hoverable_C : global::_VL_Elementa_Core_.Elementa.Component.IComponent_I
     {
+        public static Hoverable_C Create(global::VL.Core.NodeContext nodeContext) => new Hoverable_C();
         public static Hoverable_C CreateDefault() => new Hoverable_C();
+        public bool Hovered { get; set; }
+        public Hoverable_C GetHovered(out bool hovered) { hovered = Hovered; return this; }
     }
 }

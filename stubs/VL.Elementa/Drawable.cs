@@ -6,7 +6,7 @@ using _VL_Elementa_Core_.Elementa.Core;
 
 namespace _VL_Elementa_Component_Drawer_.Elementa.Component
 {
-    public sealed class Drawable_C<T>
+    public sealed class Drawable_C<T> : global::_VL_Elementa_Core_.Elementa.Component.IComponent_I
     {
         /// <summary>Makes the state the draw function starts from.</summary>
         public Func<T> CreateState;

@@ -15,6 +15,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
     public sealed class StyleRule_Spectral_R
     {
         public StyleRule_Spectral_R(Selector selector, params object[] values) { Selector = selector; Values = values; }
+        public static StyleRule_Spectral_R CreateDefault() => new StyleRule_Spectral_R(null);
         public Selector Selector { get; }
         public IReadOnlyList<object> Values { get; }
     }

@@ -13,6 +13,7 @@ namespace _VL_Skia_.Graphics.Skia
         public bool Enabled;
 
         public static Group_TKtMtIW1WMIOfh4AlYkjTy Create(NodeContext nodeContext) => new Group_TKtMtIW1WMIOfh4AlYkjTy();
+        public static Group_TKtMtIW1WMIOfh4AlYkjTy CreateDefault() => new Group_TKtMtIW1WMIOfh4AlYkjTy();
 
         public Group_TKtMtIW1WMIOfh4AlYkjTy Update(Spread<ILayer> input, bool debug, bool enabled, out ILayer output)
         {

@@ -6,5 +6,5 @@ namespace Stride.Graphics
 
 namespace Stride.Graphics
 {
-    public class Texture { }
+    public partial class Texture { }
 }

@@ -1,8 +1,4 @@
 namespace _LorroZa4MLCMPlayerM1_1_.Main {
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Generated)]
-    [VL.Core.CompilerServices.NameAttribute("TouchUI")]
-    [VL.AppServices.CompilerServices.ElementAttribute(PersistentId="GtHLTNUJ6b2MEuB50b3TO3", DocumentId="HAaEGpIOqA0P646Q9UVmUJ", TracingId=6u, Name="TouchUI")]
-    [System.SerializableAttribute()]
     public sealed partial class TouchUI_GtHLTNUJ6b2MEuB50b3TO3 : VL.Core.PatchedObject<TouchUI_GtHLTNUJ6b2MEuB50b3TO3>, System.IDisposable {
         [System.SerializableAttribute()]
         private sealed class __Vuu0NfBPMMwONUCWudKIxt : System.IDisposable {
