@@ -18,6 +18,8 @@ using VL.Lib.Mathematics;
 using VL.Lib.Mathematics.Ranges;
 using VL.Lib.Mathematics.Colors;
 using VL.Lib.Mathematics.ColorSpaces;
+[assembly: VL.Core.CompilerServices.AssemblyInitializer(typeof(_LorroZa4MLCMPlayerM1_1_.HAaEGpIOqA0P646Q9UVmUJInitializer))]
+
 namespace _LorroZa4MLCMPlayerM1_1_
 {
     #region Adaptive Implementations

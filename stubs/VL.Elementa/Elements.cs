@@ -30,12 +30,26 @@ namespace _VL_Elementa_Core_.Elementa.Core
         public TSelf GetOutput(out Element output) { output = this; return This; }
     }
 
-    /// <summary>A widget with a value: the last one set on it.</summary>
+    /// <summary>A widget with a value: the last one set on it; each change is pushed to ValueChanged.</summary>
     public abstract class ValueElementum<TSelf, T> : Elementum<TSelf> where TSelf : ValueElementum<TSelf, T>, new()
     {
-        public T Value { get; set; }
+        readonly global::System.Reactive.Subjects.Subject<T> valueChanged = new global::System.Reactive.Subjects.Subject<T>();
+        T value;
+
+        public T Value
+        {
+            get => value;
+            set
+            {
+                if (EqualityComparer<T>.Default.Equals(this.value, value)) return;
+                this.value = value;
+                valueChanged.OnNext(value);
+            }
+        }
+
         public TSelf SetValue(T value) { Value = value; return This; }
         public TSelf GetValue(out T value) { value = Value; return This; }
+        public TSelf GetValueChanged(out global::System.IObservable<T> valueChanged) { valueChanged = this.valueChanged; return This; }
     }
 
     /// <summary>A layout: keeps the elements it lays out.</summary>
@@ -98,7 +112,10 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
 {
-    public sealed class TextField_IRGgOZCyNdaN5WikIvn2DO : _VL_Elementa_Core_.Elementa.Core.ValueElementum<TextField_IRGgOZCyNdaN5WikIvn2DO, string> { }
+    public sealed class TextField_IRGgOZCyNdaN5WikIvn2DO : _VL_Elementa_Core_.Elementa.Core.ValueElementum<TextField_IRGgOZCyNdaN5WikIvn2DO, string>
+    {
+        public TextField_IRGgOZCyNdaN5WikIvn2DO() { Value = ""; }
+    }
 }
 
 namespace _VL_Elementa_Widget_Bang_.Elementa.Widget

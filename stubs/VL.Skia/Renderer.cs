@@ -8,15 +8,15 @@ namespace _VL_Skia_.Graphics.Skia
     /// <summary>A window for the layer it is given.</summary>
     public sealed class Renderer_OJ1oTnNZv8VQL8P2l3hkH7 : IDisposable
     {
-        public Renderer_OJ1oTnNZv8VQL8P2l3hkH7(System.Drawing.Rectangle bounds)
+        Renderer_OJ1oTnNZv8VQL8P2l3hkH7(System.Drawing.Rectangle bounds, bool show)
         {
             Form = new Form { Text = "LorroZa4 Touch", StartPosition = FormStartPosition.Manual, Bounds = bounds };
-            Form.Show();
+            if (show) Form.Show();
         }
 
         public static Renderer_OJ1oTnNZv8VQL8P2l3hkH7 Create(System.Drawing.Rectangle bounds, bool saveBounds, bool boundsChanged, global::VL.Core.NodeContext nodeContext, bool enableKeyboardShortcuts) =>
-            new Renderer_OJ1oTnNZv8VQL8P2l3hkH7(bounds);
-        public static Renderer_OJ1oTnNZv8VQL8P2l3hkH7 CreateDefault() => null;
+            new Renderer_OJ1oTnNZv8VQL8P2l3hkH7(bounds, true);
+        public static Renderer_OJ1oTnNZv8VQL8P2l3hkH7 CreateDefault() => new Renderer_OJ1oTnNZv8VQL8P2l3hkH7(System.Drawing.Rectangle.Empty, false);
 
         public Form Form { get; }
         public global::VL.Skia.ILayer Input { get; private set; }
