@@ -66,7 +66,11 @@ namespace _LorroZa4MLCMPlayerM1_1_.Main
 
             // Project file: read it a moment after open, save it on SAVE or the frame after a preset is set
             __p_Gho2SMJ0Hh4Nw4v343JFCL = __p_Gho2SMJ0Hh4Nw4v343JFCL.Update(out bool onOpen);
-            __p_KQW0KG5FRLyOx8VZ2IXrXW = __p_KQW0KG5FRLyOx8VZ2IXrXW.Update(onOpen, true, 0.5f, false, false, out bool readProject, out int _);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(onOpen, out bool afterOpen);
+            __p_KQW0KG5FRLyOx8VZ2IXrXW = __p_KQW0KG5FRLyOx8VZ2IXrXW.Update(afterOpen, true, 0.5f, false, false, out bool opened, out int _);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(__slot_HJxKr9RE63FNtRiKzAuEe2, out bool notOpenedBefore);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(opened, notOpenedBefore, out bool readProject);
+            __slot_HJxKr9RE63FNtRiKzAuEe2 = opened;
             __p_Gy9RJathkiwM43UxX4WDrq = __p_Gy9RJathkiwM43UxX4WDrq.SetExternalComponents(__pin_group_Component_In_Gy9RJathkiwM43UxX4WDrq).GetValue(out string projectName);
             _CoreLibBasics_.Control._Operations_.Switch_Boolean(projectName == "", projectName, "\\Default", out projectName);
             __p_SfT4QRWS3byLr63ZNLiMMP = __p_SfT4QRWS3byLr63ZNLiMMP.GetValue(out bool saveBang);

@@ -26,7 +26,7 @@ namespace _VL_Animation_.Animation
             Create<TAdaptive>(null, _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
 
         /// <summary>Takes the input when apply is set (only when it differs from the last one taken, if onlyChanges);
-        /// the output is the last input taken at least delayTime seconds ago. Reset drops what waits and gives the initial value.</summary>
+        /// the output moves on to the next input taken at least delayTime seconds ago, one a frame, so that no input is skipped. Reset drops what waits and gives the initial value.</summary>
         public Delay_IdvSxYASvkgOhJLGiNGDdg<T> Update(T input, bool apply, float delayTime, bool reset, bool onlyChanges, out T output, out int waiting)
         {
             var now = clock.Time;
@@ -37,7 +37,7 @@ namespace _VL_Animation_.Animation
                 lastTaken = input;
                 taken = true;
             }
-            while (queue.Count > 0 && queue.Peek().Key <= now - delayTime) this.output = queue.Dequeue().Value;
+            if (queue.Count > 0 && queue.Peek().Key <= now - delayTime) this.output = queue.Dequeue().Value;
             output = this.output;
             waiting = queue.Count;
             return this;
