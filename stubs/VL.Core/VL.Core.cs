@@ -76,13 +76,13 @@ namespace VL.Core
     public class AppHost
     {
         [ThreadStatic] static AppHost current;
-        static AppHost global;
+        static readonly Lazy<AppHost> global = new Lazy<AppHost>(() => new AppHost());
 
         public AppHost() { RootContext = NodeContext.Root(this); }
 
         public NodeContext RootContext { get; }
         /// <summary>The host made current on this thread, else the process-wide one.</summary>
-        public static AppHost Current => current ?? (global ??= new AppHost());
+        public static AppHost Current => current ?? global.Value;
 
         /// <summary>Makes this host current until the frame is disposed.</summary>
         public Frame MakeCurrent() => new Frame(this);
