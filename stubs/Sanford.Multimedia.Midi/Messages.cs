@@ -8,11 +8,7 @@ namespace Sanford.Multimedia.Midi
     {
         NoteOff = 0x80,
         NoteOn = 0x90,
-        PolyPressure = 0xA0,
         Controller = 0xB0,
-        ProgramChange = 0xC0,
-        ChannelPressure = 0xD0,
-        PitchWheel = 0xE0,
     }
 
     /// <summary>A message for one MIDI channel (0..15): a command and two data bytes (0..127).</summary>

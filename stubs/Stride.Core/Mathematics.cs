@@ -8,16 +8,7 @@ namespace Stride.Core.Mathematics
     {
         public float X, Y;
         public Vector2(float x, float y) { X = x; Y = y; }
-        public Vector2(float value) { X = value; Y = value; }
         public static readonly Vector2 Zero = new Vector2(0, 0);
-        public static readonly Vector2 One = new Vector2(1, 1);
-        public static Vector2 operator +(Vector2 a, Vector2 b) => new Vector2(a.X + b.X, a.Y + b.Y);
-        public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2(a.X - b.X, a.Y - b.Y);
-        public static Vector2 operator *(Vector2 a, float s) => new Vector2(a.X * s, a.Y * s);
-        public static Vector2 operator *(Vector2 a, Vector2 b) => new Vector2(a.X * b.X, a.Y * b.Y);
-        public static Vector2 operator /(Vector2 a, float s) => new Vector2(a.X / s, a.Y / s);
-        public static bool operator ==(Vector2 a, Vector2 b) => a.Equals(b);
-        public static bool operator !=(Vector2 a, Vector2 b) => !a.Equals(b);
         public bool Equals(Vector2 other) => X == other.X && Y == other.Y;
         public override bool Equals(object obj) => obj is Vector2 v && Equals(v);
         public override int GetHashCode() => (X, Y).GetHashCode();
@@ -28,7 +19,6 @@ namespace Stride.Core.Mathematics
     public struct Vector4 : IEquatable<Vector4>
     {
         public float X, Y, Z, W;
-        public Vector4(float x, float y, float z, float w) { X = x; Y = y; Z = z; W = w; }
         public bool Equals(Vector4 other) => X == other.X && Y == other.Y && Z == other.Z && W == other.W;
         public override bool Equals(object obj) => obj is Vector4 v && Equals(v);
         public override int GetHashCode() => (X, Y, Z, W).GetHashCode();
@@ -51,10 +41,7 @@ namespace Stride.Core.Mathematics
     {
         public float R, G, B, A;
         public Color4(float r, float g, float b, float a) { R = r; G = g; B = b; A = a; }
-        public static readonly Color4 Black = new Color4(0, 0, 0, 1);
         public static readonly Color4 White = new Color4(1, 1, 1, 1);
-        public static bool operator ==(Color4 a, Color4 b) => a.Equals(b);
-        public static bool operator !=(Color4 a, Color4 b) => !a.Equals(b);
         public bool Equals(Color4 other) => R == other.R && G == other.G && B == other.B && A == other.A;
         public override bool Equals(object obj) => obj is Color4 c && Equals(c);
         public override int GetHashCode() => (R, G, B, A).GetHashCode();
@@ -70,11 +57,7 @@ namespace Stride.Core.Mathematics
         public float Top => Y;
         public float Right => X + Width;
         public float Bottom => Y + Height;
-        public Vector2 Location => new Vector2(X, Y);
-        public Vector2 Size => new Vector2(Width, Height);
         public Vector2 Center => new Vector2(X + Width / 2, Y + Height / 2);
-        public static bool operator ==(RectangleF a, RectangleF b) => a.Equals(b);
-        public static bool operator !=(RectangleF a, RectangleF b) => !a.Equals(b);
         public bool Equals(RectangleF other) => X == other.X && Y == other.Y && Width == other.Width && Height == other.Height;
         public override bool Equals(object obj) => obj is RectangleF r && Equals(r);
         public override int GetHashCode() => (X, Y, Width, Height).GetHashCode();

@@ -21,7 +21,6 @@ namespace Stride.Core.Reflection
     public static class AssemblyRegistry
     {
         static readonly Dictionary<Assembly, string[]> registered = new Dictionary<Assembly, string[]>();
-        public static IReadOnlyDictionary<Assembly, string[]> Registered => registered;
         public static void Register(Assembly assembly, string[] categories) { lock (registered) registered[assembly] = categories; }
     }
 }
@@ -41,7 +40,6 @@ namespace Stride.Core.Serialization
     public static class DataSerializerFactory
     {
         static readonly List<AssemblySerializers> assemblies = new List<AssemblySerializers>();
-        public static IReadOnlyList<AssemblySerializers> Assemblies => assemblies;
         public static void RegisterSerializationAssembly(AssemblySerializers assemblySerializers) { lock (assemblies) assemblies.Add(assemblySerializers); }
     }
 }

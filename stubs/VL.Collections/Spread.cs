@@ -30,9 +30,6 @@ namespace VL.Lib.Collections
     {
         readonly List<T> items = new List<T>();
         public void Add(T item) => items.Add(item);
-        public void AddRange(IEnumerable<T> range) => items.AddRange(range);
-        public void Clear() => items.Clear();
-        public int Count => items.Count;
         public Spread<T> ToSpread() => Spread.Create(items.ToArray());
     }
 }

@@ -12,7 +12,6 @@ namespace VL.Lib.Collections
     /// <summary>A value of a dynamic enum: one of its definition's entries, by name.</summary>
     public interface IDynamicEnum
     {
-        string Value { get; }
         IDynamicEnumDefinition Definition { get; }
     }
 }

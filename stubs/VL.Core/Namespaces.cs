@@ -4,13 +4,11 @@ namespace VL.Lib.Basics.Resources { internal static class Namespace { } }
 namespace Stride.Core.Annotations { internal static class Namespace { } }
 namespace Stride.Core.Serialization.Contents { internal static class Namespace { } }
 namespace Stride.Input { internal static class Namespace { } }
-namespace VL.App { internal static class Namespace { } }
 namespace VL.Core.Diagnostics { internal static class Namespace { } }
 namespace VL.Core.Import { internal static class Namespace { } }
 namespace VL.Core.Mathematics { internal static class Namespace { } }
 namespace VL.Core.Operations { internal static class Namespace { } }
 namespace VL.Lang { internal static class Namespace { } }
-namespace VL.Lib { internal static class Namespace { } }
 namespace VL.Lib.Basics.Fonts { internal static class Namespace { } }
 namespace VL.Lib.Basics.Runtime { internal static class Namespace { } }
 namespace VL.Lib.Basics.Video { internal static class Namespace { } }
@@ -19,13 +17,9 @@ namespace VL.Lib.Mathematics.Colors { internal static class Namespace { } }
 namespace VL.Lib.Mathematics.Ranges { internal static class Namespace { } }
 namespace VL.Serialization.FSPickler { internal static class Namespace { } }
 namespace VL.Stride.Rendering { internal static class Namespace { } }
-namespace _CoreLibBasics_ { internal static class Namespace { } }
-namespace _VL_Elementa_ { internal static class Namespace { } }
 namespace _VL_Elementa_Component_UserInput_.Elementa.Component { internal static class Namespace { } }
 namespace _VL_Elementa_Layout_Orbital_.Elementa.Layout { internal static class Namespace { } }
 namespace _VL_IO_Midi_.VL.IO.Midi { internal static class Namespace { } }
-namespace _VL_Skia_.Graphics { internal static class Namespace { } }
-namespace _VL_Skia_.Graphics.Skia.Unwrapped { internal static class Namespace { } }
 namespace _VL_Stride_Core_Platform.Stride { internal static class Namespace { } }
 namespace _VL_UI_Core_.Core { internal static class Namespace { } }
 namespace VL.CoreLib { internal static class Namespace { } }

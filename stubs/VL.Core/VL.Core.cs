@@ -7,8 +7,6 @@ namespace VL.Core
 {
     public interface IVLObject
     {
-        NodeContext Context { get; }
-        uint Identity { get; }
         IVLObject With(IReadOnlyDictionary<string, object> values);
         object ReadProperty(string key);
     }
@@ -26,8 +24,6 @@ namespace VL.Core
         protected PatchedObject(NodeContext context, uint identity) { this.context = context; this.identity = identity; }
         protected PatchedObject(PatchedObject other) { context = other.context; identity = other.identity; }
 
-        public NodeContext Context => __GetContext__();
-        public uint Identity => identity;
         public NodeContext __GetContext__() => context ?? NodeContext.CurrentRoot;
         public AppHost __GetAppHost__() => __GetContext__().AppHost;
         protected virtual IVLObject __With__(IReadOnlyDictionary<string, object> values) => this;
@@ -56,7 +52,6 @@ namespace VL.Core
         public AppHost AppHost { get; }
         public bool IsImmutable { get; }
         public string DefinitionId { get; }
-        public IReadOnlyList<string> Path => path;
 
         public static NodeContext CurrentRoot => AppHost.Current.RootContext;
         internal static NodeContext Root(AppHost appHost) => new NodeContext(appHost, new string[0], false, null);
@@ -113,7 +108,6 @@ namespace VL.Core
         Composition = 32,
         Element = 64,
         CarriesStyle = 128,
-        Patch = 256,
         LegacyCode = 512,
     }
 }

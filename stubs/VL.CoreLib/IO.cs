@@ -10,9 +10,6 @@ namespace VL.Lib.IO
     public enum SpecialFolder
     {
         Personal = Environment.SpecialFolder.Personal,
-        MyDocuments = Environment.SpecialFolder.MyDocuments,
-        ApplicationData = Environment.SpecialFolder.ApplicationData,
-        Desktop = Environment.SpecialFolder.Desktop,
     }
 
     /// <summary>A file or folder path. The project writes Windows separators; they become this OS's separator.</summary>

@@ -26,7 +26,7 @@ namespace _CoreLibBasics_.Math
 
 namespace _CoreLibBasics_.Math.Ranges
 {
-    public interface IAdaptiveUnitRange<T> { void UnitRange(out VL.Lib.Mathematics.Range<T> Range_Out); }
+    public interface IAdaptiveUnitRange<T> { }
 }
 
 namespace _CoreLibBasics_.Math.Ranges.Generic

@@ -213,7 +213,6 @@ namespace _VL_Elementa_Component_Selectable_.Elementa.Component
     public sealed class Selectable_C : global::_VL_Elementa_Core_.Elementa.Component.IComponent_I
     {
         public static Selectable_C Create(global::VL.Core.NodeContext nodeContext) => new Selectable_C();
-        public static Selectable_C CreateDefault() => new Selectable_C();
         public bool Selected { get; set; }
         public Selectable_C GetSelected(out bool selected) { selected = Selected; return this; }
     }
@@ -225,7 +224,6 @@ namespace _VL_Elementa_Component_Taskable_.Elementa.Component
     public sealed class Taskable_AK3EJvjj3IEQDGWCsLI8Fr : global::_VL_Elementa_Core_.Elementa.Component.IComponent_I
     {
         public static Taskable_AK3EJvjj3IEQDGWCsLI8Fr Create(global::VL.Core.NodeContext nodeContext) => new Taskable_AK3EJvjj3IEQDGWCsLI8Fr();
-        public static Taskable_AK3EJvjj3IEQDGWCsLI8Fr CreateDefault() => new Taskable_AK3EJvjj3IEQDGWCsLI8Fr();
         public Spread<ITask_I> Tasks { get; private set; } = Spread<ITask_I>.Empty;
         public Taskable_AK3EJvjj3IEQDGWCsLI8Fr SetTasks(Spread<ITask_I> tasks) { Tasks = tasks; return this; }
     }

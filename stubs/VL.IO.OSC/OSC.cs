@@ -7,7 +7,7 @@ using VL.Lib.Collections;
 
 namespace _VL_IO_OSC_.IO.OSC
 {
-    public interface IAdaptiveArgsToData<T> { void ArgsToData(SerializationContext_C Context_In, T Args_In, out SerializationContext_C Context_Out); }
+    public interface IAdaptiveArgsToData<T> { }
 
     /// <summary>The arguments of an OSC message being written: type tags and big-endian data.</summary>
     public sealed class SerializationContext_C

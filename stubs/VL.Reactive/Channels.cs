@@ -12,8 +12,6 @@ namespace VL.Lib.Reactive
     {
         Type ClrTypeOfValues { get; }
         object Object { get; set; }
-        string LatestAuthor { get; }
-        void SetObjectAndAuthor(object value, string author);
     }
 
     public interface IChannel<T> : IChannel, IObservable<T>
@@ -32,12 +30,10 @@ namespace VL.Lib.Reactive
 
         public Type ClrTypeOfValues => typeof(T);
         public virtual T Value { get => subject.Value; set => SetValueAndAuthor(value, null); }
-        public string LatestAuthor { get; private set; }
         public object Object { get => Value; set => SetObjectAndAuthor(value, null); }
 
         public virtual void SetValueAndAuthor(T value, string author)
         {
-            LatestAuthor = author;
             subject.OnNext(value);
         }
 
@@ -59,8 +55,6 @@ namespace VL.Lib.Reactive
             public Type ClrTypeOfValues => inner.ClrTypeOfValues;
             public object Object { get => inner.Object; set => inner.Object = value; }
             public object Value { get => inner.Object; set => inner.Object = value; }
-            public string LatestAuthor => inner.LatestAuthor;
-            public void SetObjectAndAuthor(object value, string author) => inner.SetObjectAndAuthor(value, author);
             public void SetValueAndAuthor(object value, string author) => inner.SetObjectAndAuthor(value, author);
             public IDisposable Subscribe(IObserver<object> observer) =>
                 inner.Subscribe(new Observer<T>(v => observer.OnNext(v), observer.OnError, observer.OnCompleted));

@@ -41,7 +41,6 @@ namespace _VL_Skia_.Graphics.Skia.IO
         SKImage image;
 
         public static ImageReader_UC1s8DxbdtUNPDaHW24IK1 Create(global::VL.Core.NodeContext nodeContext) => new ImageReader_UC1s8DxbdtUNPDaHW24IK1();
-        public static ImageReader_UC1s8DxbdtUNPDaHW24IK1 CreateDefault() => new ImageReader_UC1s8DxbdtUNPDaHW24IK1();
 
         public ImageReader_UC1s8DxbdtUNPDaHW24IK1 Update(global::VL.Lib.IO.Path path, bool refresh, out SKImage output)
         {

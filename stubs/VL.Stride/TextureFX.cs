@@ -5,7 +5,7 @@ using VL.Skia;
 
 namespace Stride.Graphics
 {
-    public enum PixelFormat { None, R16G16B16A16_Float }
+    public enum PixelFormat { R16G16B16A16_Float }
 }
 
 namespace _VL_Stride_Rendering_TextureFX_.Stride.Textures.Source

@@ -46,7 +46,6 @@ namespace _VL_Stride_Graphics_Windows_.Stride.Textures.Spout
     public sealed class SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ
     {
         public static SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ Create(global::VL.Core.NodeContext nodeContext) => new SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ();
-        public static SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ CreateDefault() => new SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ();
         public global::Stride.Graphics.Texture Texture { get; private set; }
         public string SenderName { get; private set; }
 
