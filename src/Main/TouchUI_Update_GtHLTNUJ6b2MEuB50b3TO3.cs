@@ -319,8 +319,6 @@ namespace _LorroZa4MLCMPlayerM1_1_.Main
             __p_MXRTpIRAtDRLlCbtzMROU0 = __p_MXRTpIRAtDRLlCbtzMROU0.GetValue(out Color4 color);
             __p_ABHs4fpIt6QPqVuX8CC861 = __p_ABHs4fpIt6QPqVuX8CC861.GetValue(out float master);
             __slot_I8euGPUrZuzOKZSN8E2SQR = text;
-            __slot_VjCPdJ2F1bVPdtIuCc7GU8 = speed;
-            __slot_RO5LSMwVbADOEOCvEHxidc = master;
             __slot_Ls6le6GM2PSPhUt5jKYolb = new Int2(width, height);
             __p_EZNHldeKCnYQcW56gBwKFB = __p_EZNHldeKCnYQcW56gBwKFB.Update(leftRight, speed, text, lineWidth, new VL.Lib.Text.FontList(font), textSize, __slot_Ls6le6GM2PSPhUt5jKYolb, color, textOn, out SkiaSharp.SKImage textImage, out Stride.Graphics.Texture textTexture);
             __p_KG2l0uqvpb4LTnyy0sGWnm = __p_KG2l0uqvpb4LTnyy0sGWnm.SetValue(textImage);
@@ -331,6 +329,8 @@ namespace _LorroZa4MLCMPlayerM1_1_.Main
             __pin_group_Input_In_SRHsWMqHY74NoVVgj8Jojv = Spread.Create(color);
             SavedColorSpread = __pin_group_Input_In_SRHsWMqHY74NoVVgj8Jojv;
             __p_M6UmxTG6nqSNaJeaMJ4nqQ = __p_M6UmxTG6nqSNaJeaMJ4nqQ.Update(Spread.Create("TextSpeed", "TextLineWidth", "TextSize", "Master"), SavedFloatSpread, Spread.Create(speed != __slot_VjCPdJ2F1bVPdtIuCc7GU8, true, true, master != __slot_RO5LSMwVbADOEOCvEHxidc));
+            __slot_VjCPdJ2F1bVPdtIuCc7GU8 = speed;
+            __slot_RO5LSMwVbADOEOCvEHxidc = master;
             __p_CAsD60xsDEYOT0IEHmC9SP = __p_CAsD60xsDEYOT0IEHmC9SP.Update<Spread<string>, __AdaptiveImplementations__HAaEGpIOqA0P646Q9UVmUJ>(Spread.Create("Master"), master, out __slot_Ak5Iir0HeXZNeIiwCsQzpa);
 
             // Logos: two chosen image files and the first file of the save folder's Logo folder

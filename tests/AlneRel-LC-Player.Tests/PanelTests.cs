@@ -195,6 +195,21 @@ public class PanelTests
     }
 
     [Fact]
+    public void ATurnedTextSpeedAndMasterReachTheirChannels()
+    {
+        InApp(panel =>
+        {
+            Hub.TryAddChannel(null, "TextSpeed", "Float32", out _, out _);
+            Hub.TryAddChannel(null, "Master", "Float32", out _, out _);
+            panel = Frames(panel);
+            panel.__p_ACwQORVSmvrLGEM5R1TKNk.Value = 0.25f;
+            panel.__p_ABHs4fpIt6QPqVuX8CC861.Value = 0.75f;
+            panel = Frames(panel);
+            Assert.Equal((0.25f, 0.75f), ((float)Channel("TextSpeed"), (float)Channel("Master")));
+        });
+    }
+
+    [Fact]
     public void TheOscClientsSendToThisMachine()
     {
         using (var receiver = new UdpClient(new IPEndPoint(IPAddress.Loopback, 9000)))
